@@ -25,6 +25,10 @@ namespace EvaluatorRJ45Demo
             cboVoiceLang.SelectedIndex = 0;
 
             LoadSerialPort(cboSerialPort);
+
+            // Mono raises no TextChanged when an item is chosen, so the Serial Port binding is
+            // written to the settings here as well.
+            cboSerialPort.SelectedIndexChanged += (sender, e) => cboSerialPort.DataBindings["Text"].WriteValue();
         }
 
         public static void LoadSerialPort(ComboBox comboBox)
