@@ -18,10 +18,6 @@ namespace EvaluatorRJ45Demo
         {
             InitializeComponent();
 
-            // The scan worker writes tbState and tbPressedKey and reads numeric controls from its
-            // own thread; this switch stops WinForms from throwing on those cross-thread accesses.
-            Control.CheckForIllegalCrossThreadCalls = false;
-            
             cboVoiceLang.SelectedIndex = 0;
 
             LoadSerialPort(cboSerialPort);
@@ -49,6 +45,8 @@ namespace EvaluatorRJ45Demo
                     sValue = key.GetValue(sName).ToString();
                     comboBox.Items.Add(sValue);
                 }
+
+                key.Close();
             }
         }
 
@@ -114,8 +112,10 @@ namespace EvaluatorRJ45Demo
 
         private void FrmMain_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // Stopping the worker lets RunWorkerCompleted release the SDK handle.
+            // Stopping the worker lets RunWorkerCompleted release the SDK handle; the loop keeps the
+            // worker's reads and its completion served until then, before the message loop ends.
             if (btnStopScan.Enabled) btnStopScan.PerformClick();
+            while (bgwScan.IsBusy) Application.DoEvents();
             
             Properties.Settings.Default.Save();
         }
@@ -159,12 +159,26 @@ namespace EvaluatorRJ45Demo
         {
             while (true)
             {
+                // The controls belong to the UI thread, so it reads them for this pass; they are read
+                // before the mutex is taken, as a click waiting on the mutex could not serve the read.
+                decimal Address = 0, Star = 0, Interval = 0, RespondDelay = 0, HandleResult = 0;
+                int VoiceLang = 0;
+                Invoke(new MethodInvoker(() =>
+                {
+                    Address = nudAddress.Value;
+                    Star = nudStar.Value;
+                    VoiceLang = cboVoiceLang.SelectedIndex;
+                    Interval = nudInterval.Value;
+                    RespondDelay = nudRespondDelay.Value;
+                    HandleResult = nudHandleResult.Value;
+                }));
+
                 // The mutex guards the one-shot command fields so a button click cannot change
                 // them while a scan is built from them.
                 mutScan.WaitOne();
 
                 // Scan
-                EVL_RET_CODE ret_code = EvlScan(Hwnd, (ushort)nudAddress.Value, usNewAddress, (byte)nudStar.Value, (byte)cboVoiceLang.SelectedIndex, btVoiceType, btEnableBtn, 50, 0);
+                EVL_RET_CODE ret_code = EvlScan(Hwnd, (ushort)Address, usNewAddress, (byte)Star, (byte)VoiceLang, btVoiceType, btEnableBtn, 50, 0);
                 if (ret_code != EVL_RET_CODE.RET_SUCCESS)
                 {
                     MessageBox.Show(string.Format("Scan evaluator failed, ErrorCode: {0}", ret_code));
@@ -199,13 +213,13 @@ namespace EvaluatorRJ45Demo
                     return;
                 }
 
-                tbState.Text = State.ToString();
+                Invoke(new MethodInvoker(() => tbState.Text = State.ToString()));
 
                 // States 0 and 2 get no response; every other state, including 1 and 4, is
                 // answered with the same handle result after the respond delay.
                 if (State == 0 || State == 2)
                 {
-                    Thread.Sleep((int)nudInterval.Value);
+                    Thread.Sleep((int)Interval);
                 }
                 else
                 {
@@ -214,28 +228,28 @@ namespace EvaluatorRJ45Demo
                         // A key of -1 leaves the previous key shown in the box.
                         if (PressedKey != -1)
                         {
-                            tbPressedKey.Text = PressedKey.ToString();
+                            Invoke(new MethodInvoker(() => tbPressedKey.Text = PressedKey.ToString()));
                         }
                     }
 
                     // The respond delay applies before answering the keypad, so a long value holds
                     // up the next poll as well.
-                    Thread.Sleep((int)nudRespondDelay.Value);
+                    Thread.Sleep((int)RespondDelay);
 
                     switch (State)
                     {
                         case 3:
                             // nudHandleResult ranges 0 to 1, so the value converts to false or
                             // true.
-                            EvlRespond(Hwnd, Convert.ToBoolean(nudHandleResult.Value), 0);
+                            EvlRespond(Hwnd, Convert.ToBoolean(HandleResult), 0);
                             break;
 
                         default:
-                            EvlRespond(Hwnd, Convert.ToBoolean(nudHandleResult.Value), 0);
+                            EvlRespond(Hwnd, Convert.ToBoolean(HandleResult), 0);
                             break;
                     }
                     
-                    Thread.Sleep((int)nudInterval.Value);
+                    Thread.Sleep((int)Interval);
                 }
             }   // end while
         }

@@ -148,7 +148,10 @@ namespace EvaluatorRJ45Demo.Tests
                 Assert.Equal("RJ45 evaluator sdk initialize failed, ErrorCode: RET_SERIAL_PORT_INITED", box.Result);
                 AssertScanning(false);
 
+                Thread writer = null;
+                Get<TextBox>("tbState").TextChanged += (sender, e) => writer = Thread.CurrentThread;
                 StartScan();
+                Assert.Same(Thread.CurrentThread, writer);
                 Assert.Equal("0", Get<TextBox>("tbState").Text);
                 Assert.Equal("opened COM3 at 38400 baud", Log[2]);
                 AssertScanning(true);
@@ -258,7 +261,7 @@ namespace EvaluatorRJ45Demo.Tests
                 StartScan();
                 Task<string> box = NextMessageBox();
                 Get<NumericUpDown>("nudStar").Value = 0;
-                Assert.True(box.Wait(10000));
+                Until(() => box.IsCompleted);
                 Assert.Equal("Scan evaluator failed, ErrorCode: RET_PARAM_WRONG", box.Result);
                 Until(() => Get<Button>("btnStartScan").Enabled);
                 Assert.Equal("closed", Log.Last());
