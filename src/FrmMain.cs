@@ -112,8 +112,8 @@ namespace EvaluatorRJ45Demo
 
         private void FrmMain_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // Stopping the worker lets RunWorkerCompleted release the SDK handle; the loop keeps the
-            // worker's reads and its completion served until then, before the message loop ends.
+            // Stopping the worker lets RunWorkerCompleted release the SDK handle; the loop serves the
+            // worker's reads and its completion until it has, before the message loop ends.
             if (btnStopScan.Enabled) btnStopScan.PerformClick();
             while (bgwScan.IsBusy) Application.DoEvents();
             
