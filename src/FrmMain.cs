@@ -37,13 +37,9 @@ namespace EvaluatorRJ45Demo
 
             if (key != null)
             {
-                string[] sSubKeys = key.GetValueNames();
-                string sValue = @"";
-
-                foreach (string sName in sSubKeys)
+                foreach (string sName in key.GetValueNames())
                 {
-                    sValue = key.GetValue(sName).ToString();
-                    comboBox.Items.Add(sValue);
+                    comboBox.Items.Add(key.GetValue(sName).ToString());
                 }
 
                 key.Close();
