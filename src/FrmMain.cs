@@ -198,9 +198,8 @@ namespace EvaluatorRJ45Demo
                 // 获取状态
                 byte State;
                 int PressedKey;
-                uint Reserved = 0;
 
-                ret_code = EvlGetState(Hwnd, out State, out PressedKey, Reserved);
+                ret_code = EvlGetState(Hwnd, out State, out PressedKey, 0);
                 if (ret_code != EVL_RET_CODE.RET_SUCCESS)
                 {
                     MessageBox.Show(string.Format("Get evaluator state failed, ErrorCode: {0}", ret_code));
